@@ -1,0 +1,60 @@
+using UnityEngine;
+
+/// <summary>
+/// Base view for a ship slot in the UI. It binds the slot's item and its install and deinstall
+/// commands.
+/// </summary>
+public class ShipSlotUiViewViewBase : ShipSlotViewBase
+{
+    // Item
+	[UFToggleGroup("Item")]
+	[HideInInspector]
+	public bool _BindItem = true;  // Call ItemChanged()
+
+    // InstallItem
+	[UFToggleGroup("InstallItem")]
+	[HideInInspector]
+	public bool _BindInstallItem = true;  // Call InstallItemExecuted() when command executed
+
+    // DeinstallItem
+	[UFToggleGroup("DeinstallItem")]
+	[HideInInspector]
+	public bool _BindDeinstallItem = true;  // Call DeinstallItemExecuted() when command executed
+
+    public override ViewModel CreateModel()
+    {
+        return RequestViewModel(GameManager.Container.Resolve<ShipSlotController>());
+    }
+    // Called when view model property changed: Item
+    public virtual void ItemChanged(ItemViewModel value)
+    {}
+    # region Command Handlers
+
+    // Called when command executed: InstallItem
+    public virtual void InstallItemExecuted()
+    {}
+    // Called when command executed: DeinstallItem
+    public virtual void DeinstallItemExecuted()
+    {}
+    #endregion
+    /// <summary>
+    /// ItemChanged receives the new item value, while the install and deinstall hooks only report
+    /// that their command ran.
+    /// </summary>
+    public override void Bind()
+    {
+        base.Bind();
+        if (_BindItem)
+        {
+            ViewBindings.BindProperty(this, ShipSlot._ItemProperty, ItemChanged);
+        }
+        if (_BindInstallItem)
+        {
+            ViewBindings.BindCommandExecuted(this, ShipSlot.InstallItem, InstallItemExecuted);
+        }
+        if (_BindDeinstallItem)
+        {
+            ViewBindings.BindCommandExecuted(this, ShipSlot.DeinstallItem, DeinstallItemExecuted);
+        }
+    }
+}
