@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using PathologicalGames;
 using UnityEngine;
 
 /// <summary>
@@ -33,11 +34,29 @@ public static class Program
         spawner.presets = new[] { new GameObject("Asteroid"), new GameObject("Comet") };
         spawner.delay = 1f;
 
+        GameObject speedButton = new GameObject("Speed Button");
+        UIButton button = speedButton.AddComponent<UIButton>();
+        speedButton.AddComponent<TimeFastener>();
+        RealTimeWaiterComponent click = speedButton.AddComponent<RealTimeWaiterComponent>();
+        click.waitTime = 2f;
+        click.broadcastMessage = "OnClick";
+
+        GameObject sparkPrefab = new GameObject("Spark");
+        sparkPrefab.SetActive(false);
+        TimedDespawner despawner = sparkPrefab.AddComponent<TimedDespawner>();
+        despawner.poolName = "Effects";
+        despawner.lifespan = 1.5f;
+        Transform spark = PoolManager.Pools.Create("Effects").Spawn(sparkPrefab.transform);
+
+        RealTimeWaiter waiter = new RealTimeWaiter(1f, () => Console.WriteLine("real-time waiter ran"));
+
         for (int frame = 1; frame <= 6; frame++)
         {
             FrameDriver.Step(0.5f);
+            waiter.Update();
             Vector3 position = planet.transform.position;
-            Console.WriteLine("frame {0}: planet at ({1:0.00}, {2:0.00}, {3:0.00})", frame, position.x, position.y, position.z);
+            Console.WriteLine("frame {0}: planet at ({1:0.00}, {2:0.00}, {3:0.00}), time scale {4}, speed button enabled {5}, spark active {6}",
+                frame, position.x, position.y, position.z, Time.timeScale, button.isEnabled, spark.gameObject.activeSelf);
         }
         Console.WriteLine("glow looks at {0}, forward z {1:0.00}", glow.target.gameObject.name, glow.transform.forward.z);
         foreach (AnimationState state in animation)

@@ -13,7 +13,7 @@ public class RealTimeWaiter
 
 		bool executed;
 
-		RealTimeWaiter (float waitTime, System.Action action)
+		public RealTimeWaiter (float waitTime, System.Action action)
 		{
 				this.waitTime = waitTime;
 				this.action = action;

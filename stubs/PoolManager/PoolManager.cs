@@ -1,0 +1,8 @@
+// Stand-in for PoolManager's PoolManager: the pools by name.
+namespace PathologicalGames
+{
+    public static class PoolManager
+    {
+        public static readonly SpawnPools Pools = new SpawnPools();
+    }
+}
