@@ -11,6 +11,10 @@ public static class Program
 {
     public static void Main()
     {
+        new GameObject("Scene Manager").AddComponent<SpaceStrategySceneManager>();
+        MainMenuView menu = new GameObject("Main Menu").AddComponent<MainMenuView>();
+        PrintingFleetView fleetView = new GameObject("Fleet").AddComponent<PrintingFleetView>();
+
         GameObject camera = new GameObject("Main Camera");
         camera.tag = "MainCamera";
         camera.AddComponent<Camera>();
@@ -62,5 +66,11 @@ public static class Program
         foreach (AnimationState state in animation)
             Console.WriteLine("animation {0} plays at speed {1}", state.name, state.speed);
         Console.WriteLine("spawned: {0}", string.Join(", ", FrameDriver.Scene.Where(o => o.name.EndsWith("(Clone)")).Select(o => o.name)));
+
+        menu.MainMenu.StartNewGame.Executed += () => Console.WriteLine("main menu: StartNewGame executed");
+        menu.ExecuteStartNewGame();
+        fleetView.Fleet._CurrentPositionProperty.Value = new FleetPosition();
+        fleetView.Fleet.NextStep.Execute();
+        fleetView.Fleet._JournalProperty.Add(new JournalEntry());
     }
 }

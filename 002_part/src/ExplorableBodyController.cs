@@ -1,0 +1,5 @@
+public class ExplorableBodyController : Controller {
+	public override ViewModel CreateEmpty() {
+		return new ExplorableBodyViewModel();
+	}
+}

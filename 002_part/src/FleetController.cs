@@ -1,0 +1,5 @@
+public class FleetController : Controller {
+	public override ViewModel CreateEmpty() {
+		return new FleetViewModel();
+	}
+}

@@ -1,0 +1,5 @@
+public class GalaxyController : Controller {
+	public override ViewModel CreateEmpty() {
+		return new GalaxyViewModel();
+	}
+}

@@ -1,0 +1,5 @@
+public class GameRootManagerController : Controller {
+	public override ViewModel CreateEmpty() {
+		return new GameRootManagerViewModel();
+	}
+}

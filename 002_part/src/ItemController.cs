@@ -1,0 +1,5 @@
+public class ItemController : Controller {
+	public override ViewModel CreateEmpty() {
+		return new ItemViewModel();
+	}
+}

@@ -1,0 +1,3 @@
+public class ItemViewModel : ViewModel {
+	public P<int> _LevelProperty = new P<int>();
+}

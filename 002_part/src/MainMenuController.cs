@@ -1,0 +1,5 @@
+public class MainMenuController : Controller {
+	public override ViewModel CreateEmpty() {
+		return new MainMenuViewModel();
+	}
+}

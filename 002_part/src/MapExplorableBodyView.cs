@@ -1,0 +1,2 @@
+public class MapExplorableBodyView : MapExplorableBodyViewViewBase {
+}

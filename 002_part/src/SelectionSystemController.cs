@@ -1,0 +1,5 @@
+public class SelectionSystemController : Controller {
+	public override ViewModel CreateEmpty() {
+		return new SelectionSystemViewModel();
+	}
+}

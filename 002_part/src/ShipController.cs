@@ -1,0 +1,5 @@
+public class ShipController : Controller {
+	public override ViewModel CreateEmpty() {
+		return new ShipViewModel();
+	}
+}

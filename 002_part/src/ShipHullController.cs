@@ -1,0 +1,5 @@
+public class ShipHullController : Controller {
+	public override ViewModel CreateEmpty() {
+		return new ShipHullViewModel();
+	}
+}

@@ -1,0 +1,3 @@
+public class ShipHullViewModel : ViewModel {
+	public P<bool> _SelectedProperty = new P<bool>();
+}

@@ -1,0 +1,5 @@
+public class ShipSlotController : Controller {
+	public override ViewModel CreateEmpty() {
+		return new ShipSlotViewModel();
+	}
+}

@@ -1,0 +1,5 @@
+public class StarController : Controller {
+	public override ViewModel CreateEmpty() {
+		return new StarViewModel();
+	}
+}

@@ -1,0 +1,5 @@
+public class StatusController : Controller {
+	public override ViewModel CreateEmpty() {
+		return new StatusViewModel();
+	}
+}

@@ -1,0 +1,5 @@
+public class StellarSystemController : Controller {
+	public override ViewModel CreateEmpty() {
+		return new StellarSystemViewModel();
+	}
+}

@@ -1,0 +1,5 @@
+public class StoryEventManagerController : Controller {
+	public override ViewModel CreateEmpty() {
+		return new StoryEventManagerViewModel();
+	}
+}

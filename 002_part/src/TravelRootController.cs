@@ -1,0 +1,5 @@
+public class TravelRootController : Controller {
+	public override ViewModel CreateEmpty() {
+		return new TravelRootViewModel();
+	}
+}

@@ -1,0 +1,3 @@
+public class TravelRootViewModel : ViewModel {
+	public P<TravelScreenMode> _modeProperty = new P<TravelScreenMode>();
+}
