@@ -45,6 +45,7 @@ namespace UnityEngine
                 return;
             }
             FrameDriver.objects.Remove(gameObject);
+            gameObject.transform.destroyed = true;
             foreach (Component component in gameObject.components)
                 component.destroyed = true;
         }
