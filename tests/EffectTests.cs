@@ -12,7 +12,7 @@ public class EffectTests
         Time.timeScale = 1f;
     }
 
-    internal static void Near(Vector3 expected, Vector3 actual)
+    static void Near(Vector3 expected, Vector3 actual)
     {
         Assert.Equal(expected.x, actual.x, 3);
         Assert.Equal(expected.y, actual.y, 3);
