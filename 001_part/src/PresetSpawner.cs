@@ -25,7 +25,7 @@ public class PresetSpawner : MonoBehaviour
     {
         // An empty presets array throws here.
         selectedPreset = presets[x];        
-        GameObject a = (GameObject)GameObject.Instantiate(selectedPreset,transform.position,transform.rotation);
+        GameObject.Instantiate(selectedPreset,transform.position,transform.rotation);
         if(x < presets.Length - 1)
             x++;
         else
