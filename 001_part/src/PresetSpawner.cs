@@ -7,7 +7,7 @@ public class PresetSpawner : MonoBehaviour
     public GameObject[] presets;
     public float delay;
     private GameObject selectedPreset;
-    private int x;
+    private int nextPresetIndex;
 
     /// <summary>
     /// Unity runs IEnumerator Start as a coroutine, so this endless loop never blocks frames.
@@ -24,11 +24,11 @@ public class PresetSpawner : MonoBehaviour
     public void GeneratePreset()
     {
         // An empty presets array throws here.
-        selectedPreset = presets[x];        
+        selectedPreset = presets[nextPresetIndex];        
         GameObject.Instantiate(selectedPreset,transform.position,transform.rotation);
-        if(x < presets.Length - 1)
-            x++;
+        if(nextPresetIndex < presets.Length - 1)
+            nextPresetIndex++;
         else
-            x = 0;
+            nextPresetIndex = 0;
     }
 }
